@@ -10,8 +10,8 @@ public class Scoring : MonoBehaviour
     private int visibleScore = 1000;
     public virtual void OnGUI()
     {
-        GUILayout.BeginArea(new Rect(Convert.ToSingle(10), Convert.ToSingle(10), Convert.ToSingle(Screen.width / 4), Convert.ToSingle(Screen.height / 4)));
-        GUILayout.Box(Convert.ToString(visibleScore));
+        GUILayout.BeginArea(new Rect(10, 10, Screen.width / 4, Screen.height / 4));
+        GUILayout.Box(visibleScore.ToString());
         GUILayout.EndArea();
     }
 
