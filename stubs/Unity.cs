@@ -1,4 +1,4 @@
-// Stand-ins for Unity, the iTween asset and Boo's runtime; the start does the engine's part.
+// Stand-ins for Unity and the iTween asset; the start does the engine's part.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -41,8 +41,6 @@ public class iTween
         }
     }
 }
-
-namespace Boo.Lang.Runtime { }
 
 namespace UnityEngine
 {
